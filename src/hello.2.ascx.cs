@@ -22,7 +22,7 @@ namespace generate_page_runtime
             get
             {
                 // Throws InvalidCastException if the configured profile is not a DefaultProfile.
-                return ((DefaultProfile)(this.Context.Profile));
+                return (DefaultProfile)this.Context.Profile;
             }
         }
 
