@@ -37,8 +37,7 @@ namespace generate_page_runtime
         protected void Page_Load(object sender, EventArgs e)
         {
             // GetType gives the runtime type, so a subclass's name is shown rather than hello.
-            string str = this.GetType().FullName;
-            string[] strs = str.Split('_');
+            string[] strs = this.GetType().FullName.Split('_');
             // Shows only the second '_' piece; a name without '_' throws IndexOutOfRangeException.
             this.output.Text = strs[1];
         }
